@@ -1,0 +1,13 @@
+using GALREVAN.BaseService.Entities;
+using System.Collections.Generic;
+
+namespace GALREVAN.BaseCategory.Business
+{
+    public class BaseCategoryResponseImportModel
+    {
+        public int TotalRecords { get; set; }
+        public List<BaseCategoryEntity> BaseCategories { get; set; }
+
+        public bool ValidTemplate { get; set; }
+    }
+}
