@@ -15,9 +15,9 @@ namespace GALREVAN.BaseService.Common
             try
             {
 
-                var DateFormat = new CultureInfo("vi-vn");
-                DateFormat.DateTimeFormat.ShortDatePattern = "dd/MM/yyyy";
-                if (DateTime.TryParse(dateTimeStr, DateFormat.DateTimeFormat, DateTimeStyles.None, out DateTime result))
+                var cultureInfo = new CultureInfo("vi-vn");
+                cultureInfo.DateTimeFormat.ShortDatePattern = "dd/MM/yyyy";
+                if (DateTime.TryParse(dateTimeStr, cultureInfo.DateTimeFormat, DateTimeStyles.None, out DateTime result))
                 {
                     return result;
                 }
